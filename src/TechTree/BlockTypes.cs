@@ -309,4 +309,9 @@ namespace Eco.Mods.TechTree
     [Wall, Constructed, Solid, BuildRoomMaterialOption]
     [BlockTier(5), Tag("Constructable")]
     public class CompositeOakLumberLadder180Block : Block, IWaterLoggedBlock, IExtraBlockData, IColoredBlock, IColorBlockData { }
+
+    [Serialized]
+    [Wall, Constructed, Solid, BuildRoomMaterialOption]
+    [BlockTier(5), Tag("Constructable")]
+    public class CompositeOakLumberLadder270Block : Block, IWaterLoggedBlock, IExtraBlockData, IColoredBlock, IColorBlockData { }
 }

@@ -1,0 +1,74 @@
+namespace Eco.Mods.TechTree
+{
+    using Eco.Gameplay.Items;
+    using Eco.Shared.Serialization;
+
+    [Serialized] public partial class AcornItem : Item { }
+    [Serialized] public partial class AcornPowderItem : Item { }
+    [Serialized] public partial class AshlarGneissItem : Item { }
+    [Serialized] public partial class AshlarShaleItem : Item { }
+    [Serialized] public partial class AsphaltConcreteItem : Item { }
+    [Serialized] public partial class BasicBackpackItem : Item { }
+    [Serialized] public partial class BeanPasteItem : Item { }
+    [Serialized] public partial class BeansItem : Item { }
+    [Serialized] public partial class BeetItem : Item { }
+    [Serialized] public partial class BluePowderItem : Item { }
+    [Serialized] public partial class BoardItem : Item { }
+    [Serialized] public partial class BoleteMushroomsItem : Item { }
+    [Serialized] public partial class CamasBulbItem : Item { }
+    [Serialized] public partial class CamasPasteItem : Item { }
+    [Serialized] public partial class CerealGermItem : Item { }
+    [Serialized] public partial class CharcoalItem : Item { }
+    [Serialized] public partial class CharcoalPowderItem : Item { }
+    [Serialized] public partial class ColoredPowderItem : Item { }
+    [Serialized] public partial class CompositeJoshuaLumberItem : Item { }
+    [Serialized] public partial class CompositeOakLumberItem : Item { }
+    [Serialized] public partial class CompositePalmLumberItem : Item { }
+    [Serialized] public partial class CookeinaMushroomsItem : Item { }
+    [Serialized] public partial class CookingUtensilsItem : Item { }
+    [Serialized] public partial class CopperHydroxideItem : Item { }
+    [Serialized] public partial class CopperOreItem : Item { }
+    [Serialized] public partial class CornItem : Item { }
+    [Serialized] public partial class CornmealItem : Item { }
+    [Serialized] public partial class CottonCurtainsItem : Item { }
+    [Serialized] public partial class CottonSeedItem : Item { }
+    [Serialized] public partial class CreosoteFlowerItem : Item { }
+    [Serialized] public partial class CriminiMushroomsItem : Item { }
+    [Serialized] public partial class CrushedCopperOreItem : Item { }
+    [Serialized] public partial class CrushedIronOreItem : Item { }
+    [Serialized] public partial class CyanPowderItem : Item { }
+    [Serialized] public partial class FarEastLumberItem : Item { }
+    [Serialized] public partial class FlourItem : Item { }
+    [Serialized] public partial class GatheringResearchPaperBasicItem : Item { }
+    [Serialized] public partial class GeologyResearchPaperBasicItem : Item { }
+    [Serialized] public partial class GneissItem : Item { }
+    [Serialized] public partial class GoldOreItem : Item { }
+    [Serialized] public partial class GraniteItem : Item { }
+    [Serialized] public partial class HuckleberriesItem : Item { }
+    [Serialized] public partial class HuckleberryExtractItem : Item { }
+    [Serialized] public partial class IronOxideItem : Item { }
+    [Serialized] public partial class LeatherHideItem : Item { }
+    [Serialized] public partial class MagentaPowderItem : Item { }
+    [Serialized] public partial class MortaredSandstoneItem : Item { }
+    [Serialized] public partial class MortaredStoneItem : Item { }
+    [Serialized] public partial class OilItem : Item { }
+    [Serialized] public partial class PeatItem : Item { }
+    [Serialized] public partial class PlantFibersItem : Item { }
+    [Serialized] public partial class PlasticItem : Item { }
+    [Serialized] public partial class RawFishItem : Item { }
+    [Serialized] public partial class RiceFlourItem : Item { }
+    [Serialized] public partial class RiceItem : Item { }
+    [Serialized] public partial class SimpleSyrupItem : Item { }
+    [Serialized] public partial class SoftwoodHewnLogItem : Item { }
+    [Serialized] public partial class SugarItem : Item { }
+    [Serialized] public partial class SunCheeseItem : Item { }
+    [Serialized] public partial class SunflowerSeedItem : Item { }
+    [Serialized] public partial class TrilliumFlowerItem : Item { }
+    [Serialized] public partial class UrchinItem : Item { }
+    [Serialized] public partial class VegetableMedleyItem : Item { }
+    [Serialized] public partial class WheatItem : Item { }
+    [Serialized] public partial class WhitePowderItem : Item { }
+    [Serialized] public partial class WoodPulpItem : Item { }
+    [Serialized] public partial class YeastItem : Item { }
+    [Serialized] public partial class YellowPowderItem : Item { }
+}
