@@ -85,7 +85,7 @@ namespace ContentMod.Tests
         }
 
         [Fact]
-        public void Every_talent_group_holds_talents_that_are_no_base_and_name_the_group()
+        public void Every_talent_group_holds_talents_that_are_not_base_and_name_the_group()
         {
             var faults = JobTests.ModTypes.Where(typeof(TalentGroup).IsAssignableFrom).SelectMany(type =>
                 ((TalentGroup)Activator.CreateInstance(type)).Talents.Select(t => (Talent)Activator.CreateInstance(t))
