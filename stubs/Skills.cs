@@ -2,8 +2,8 @@
 // It keeps what the mod hands it so that a host can read it back; it applies no bonus.
 using System;
 using System.Collections.Generic;
-using Eco.Gameplay.Items;
 using Eco.Gameplay.Bonuses;
+using Eco.Gameplay.Items;
 using Eco.Gameplay.Players;
 using Eco.Shared.Localization;
 
