@@ -75,7 +75,7 @@ namespace ContentMod.Tests
         }
 
         [Fact]
-        public void The_skill_book_and_scroll_teach_cabinetmaker_and_the_research_table_makes_the_scroll()
+        public void The_skill_book_and_scroll_teach_cabinetmaker_and_the_research_table_makes_the_book()
         {
             Assert.Equal(typeof(CabinetmakerSkill), typeof(CabinetmakerSkillBook).BaseType.GetGenericArguments()[0]);
             Assert.Equal(typeof(CabinetmakerSkill), typeof(CabinetmakerSkillScroll).BaseType.GetGenericArguments()[0]);
@@ -83,7 +83,7 @@ namespace ContentMod.Tests
             var recipe = new CabinetmakerSkillBookRecipe();
 
             Assert.Contains(recipe, CraftingComponent.RecipesByTable[typeof(ResearchTableObject)]);
-            Assert.Equal(typeof(CabinetmakerSkillScroll), recipe.Recipes.Single().Items.Single().Item);
+            Assert.Equal(typeof(CabinetmakerSkillBook), recipe.Recipes.Single().Items.Single().Item);
         }
 
         [Fact]

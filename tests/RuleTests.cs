@@ -99,7 +99,7 @@ namespace ContentMod.Tests
         public void Every_skill_has_a_strategy_entry_for_each_level()
         {
             var faults = JobTests.ModTypes.Where(t => typeof(Skill).IsAssignableFrom(t)).Select(t => (Skill)Activator.CreateInstance(t))
-                .Where(skill => skill.MultiStrategy != null && (skill.MultiStrategy.Factors.Length != skill.MaxLevel || skill.AddStrategy.Values.Length != skill.MaxLevel))
+                .Where(skill => skill.MultiStrategy != null && (skill.MultiStrategy.Factors.Length != skill.MaxLevel + 1 || skill.AddStrategy.Values.Length != skill.MaxLevel + 1))
                 .Select(skill => skill.GetType().Name);
 
             Assert.Empty(faults);

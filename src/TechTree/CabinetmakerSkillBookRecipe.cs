@@ -17,8 +17,7 @@ namespace Eco.Mods.TechTree
         public CabinetmakerSkillBookRecipe()
         {
             var recipe = new Recipe();
-            // Ingredient counts are 4 each and scale with Wood Worker level. The output is the
-            // scroll, not the book the name suggests.
+            // Ingredient counts are 4 each and scale with Wood Worker level.
             recipe.Init(
                 "Cabinetmaker",
                 Localizer.DoStr("Cabinetmaker Skill Book"),
@@ -29,7 +28,7 @@ namespace Eco.Mods.TechTree
                 },
                 new List<CraftingElement>
                 {
-                    new CraftingElement<CabinetmakerSkillScroll>(1),
+                    new CraftingElement<CabinetmakerSkillBook>(1),
                 });
             this.Recipes = new List<Recipe> { recipe };
             // Base cost is 300 calories, reduced by Wood Worker level.

@@ -20,12 +20,12 @@ namespace Eco.Mods.TechTree
     public partial class StoneWorkerSkill : Skill
     {
         /// <summary>
-        /// Both tables hold 20 entries. The first multiplier is 1 and the first additive value is
-        /// 0, so that entry changes nothing. Multipliers then fall by 0.05 from 0.8 and hold at 0.1
-        /// for the last five entries.
+        /// Both tables hold 21 entries, one for each level from 0 to 20. The first multiplier is 1
+        /// and the first additive value is 0, so that entry changes nothing. Multipliers then fall
+        /// by 0.05 from 0.8 and hold at 0.1 for the last six entries.
         /// </summary>
-        public static MultiplicativeStrategy MultiplicativeStrategy = new MultiplicativeStrategy(new float[] { 1,   0.8f, 0.75f, 0.7f, 0.65f, 0.6f, 0.55f, 0.5f, 0.45f, 0.4f, 0.35f, 0.3f, 0.25f, 0.2f, 0.15f, 0.1f, 0.1f, 0.1f, 0.1f, 0.1f });
-        public static AdditiveStrategy       AdditiveStrategy       = new AdditiveStrategy      (new float[] { 0, 0.5f, 0.55f, 0.6f, 0.65f, 0.7f, 0.75f, 0.8f, 0.85f, 0.9f, 0.95f,    1, 1.05f, 1.1f, 1.15f, 1.25f, 1.35f, 1.45f, 1.55f,    2 });
+        public static MultiplicativeStrategy MultiplicativeStrategy = new MultiplicativeStrategy(new float[] { 1,   0.8f, 0.75f, 0.7f, 0.65f, 0.6f, 0.55f, 0.5f, 0.45f, 0.4f, 0.35f, 0.3f, 0.25f, 0.2f, 0.15f, 0.1f, 0.1f, 0.1f, 0.1f, 0.1f, 0.1f });
+        public static AdditiveStrategy       AdditiveStrategy       = new AdditiveStrategy      (new float[] { 0, 0.5f, 0.55f, 0.6f, 0.65f, 0.7f, 0.75f, 0.8f, 0.85f, 0.9f, 0.95f,    1, 1.05f, 1.1f, 1.15f, 1.25f, 1.35f, 1.45f, 1.55f,    2,    2 });
         public override MultiplicativeStrategy MultiStrategy => MultiplicativeStrategy;
         public override AdditiveStrategy AddStrategy => AdditiveStrategy;
         public override int MaxLevel => 20;
