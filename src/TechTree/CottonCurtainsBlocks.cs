@@ -35,19 +35,8 @@ namespace Eco.Mods.TechTree
     using Eco.Gameplay.Auth;
     using Eco.Gameplay.Skills;
     using Eco.World.Permissions;
-    using Eco.Shared.Math;
     using Eco.Gameplay.Components;
     using Eco.Gameplay.Components.Storage;
-    using Eco.Gameplay.Pipes.LiquidComponents;
-    using Eco.Gameplay.Systems.Chat;
-    using Eco.Gameplay.Systems.TextLinks;
-    using Eco.Gameplay.Objects.Store;
-    using Eco.Shared.Serialization;
-    using Eco.World.Blocks;
-    using Eco.Shared.Localization;
-    using Eco.Gameplay.Systems.Tooltip;
-    using Eco.Gameplay.Pipes.Gases;
-    using Eco.Gameplay.Pipes.LiquidComponents;
 
     /// <summary>
     /// Unlike the corner and straight sets, neither RotatedVariants list in this file names this

@@ -35,16 +35,8 @@ namespace Eco.Mods.TechTree
     using Gameplay.Auth;
     using Gameplay.Skills;
     using World.Permissions;
-    using Shared.Math;
     using Gameplay.Components;
     using Gameplay.Components.Storage;
-    using Gameplay.Pipes.LiquidComponents;
-    using Shared.Serialization;
-    using World.Blocks;
-    using Shared.Localization;
-    using Gameplay.Systems.Tooltip;
-    using Gameplay.Pipes.Gases;
-    using Gameplay.Pipes.LiquidComponents;
 
     #region 正则木梁
     //木梁地板

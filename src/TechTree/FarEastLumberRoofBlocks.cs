@@ -21,7 +21,6 @@ using Eco.Shared.Localization;
 using Eco.World.Color;
 using Eco.World.Blocks;
 using Eco.World.Blocks.Features;
-using Eco.Gameplay.Blocks;
 
 namespace Eco.Mods.TechTree
 {
